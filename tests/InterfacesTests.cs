@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using torneTec.FlexRayMM.DataManager.Interfaces;
 using Xunit;
 
 namespace torneTec.FlexRayMM.DataManager.Interfaces.Tests
@@ -64,20 +63,16 @@ namespace torneTec.FlexRayMM.DataManager.Interfaces.Tests
                 { ESupportedCCType.ERay, "DECOMSYS::FlexIM(E-Ray)" },
                 { ESupportedCCType.DS4340_2, "DS4340(PFR4310)" }
             };
-            List<Enum> members = new List<Enum>();
-            foreach (ESupportedIOBoardType ioBoard in Enum.GetValues<ESupportedIOBoardType>())
+            int checkedCount = 0;
+            foreach (Type enumType in new Type[] { typeof(ESupportedIOBoardType), typeof(ESupportedCCType) })
             {
-                members.Add(ioBoard);
+                foreach (Enum member in Enum.GetValues(enumType))
+                {
+                    Assert.Equal(expected[member], DescriptionOf(member));
+                    checkedCount++;
+                }
             }
-            foreach (ESupportedCCType cc in Enum.GetValues<ESupportedCCType>())
-            {
-                members.Add(cc);
-            }
-            Assert.Equal(expected.Count, members.Count);
-            foreach (Enum member in members)
-            {
-                Assert.Equal(expected[member], DescriptionOf(member));
-            }
+            Assert.Equal(expected.Count, checkedCount);
 
             foreach (ESupportedBoardType board in Enum.GetValues<ESupportedBoardType>())
             {
